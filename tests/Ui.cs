@@ -4,6 +4,10 @@ using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+
+// WinForms and the drawing library under Mono are not safe to use from two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Demo.Tests
 {
