@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -55,6 +56,15 @@ namespace Demo.Tests
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+        }
+
+        /// <summary>
+        /// The colours along the middle row of a control's picture.
+        /// </summary>
+        public static int[] Row(Control control)
+        {
+            using (var picture = Picture(control))
+                return Enumerable.Range(0, control.Width).Select(x => picture.GetPixel(x, control.Height / 2).ToArgb()).ToArray();
         }
 
         public static Bitmap Picture(Control control)

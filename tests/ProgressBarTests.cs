@@ -2,15 +2,16 @@ using DemoControls;
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace Demo.Tests
 {
     /// <summary>
-    /// What the three bars draw in Known mode, read from their pictures.
+    /// What the three bars draw, read from their pictures.
     /// </summary>
-    public class KnownModeTests
+    public class ProgressBarTests
     {
         private static readonly int Track = Color.FromArgb(128, 255, 128).ToArgb();
         private static readonly int Slider = Color.DodgerBlue.ToArgb();
@@ -40,9 +41,8 @@ namespace Demo.Tests
         /// </summary>
         private static int[] pRow(Form1 form)
         {
-            var control = Ui.Get<LProgressBar>(form, "lpb_bar");
-            using (var picture = Ui.Picture(control))
-                return Enumerable.Range(6, control.Width - 12).Select(x => picture.GetPixel(x, control.Height / 2).ToArgb()).ToArray();
+            var row = Ui.Row(Ui.Get<LProgressBar>(form, "lpb_bar"));
+            return row.Skip(6).Take(row.Length - 12).ToArray();
         }
 
         [Fact]
@@ -162,6 +162,88 @@ namespace Demo.Tests
                     Assert.Equal(Slider, pAt(form, bar, 0.5f, 0.02f));
                     Assert.NotEqual(Slider, pAt(form, bar, 0.05f, 0.05f));
                 }
+            }
+        }
+
+        [Fact]
+        public void ScrollingSwitchMovesTheBarsUntilItOrKnownModeStopsThem()
+        {
+            using (var form = pForm())
+            {
+                var known = Ui.Get<LSwitchButton>(form, "lSBtn_Known");
+                var wave = Ui.Get<LSwitchButton>(form, "lsb_wave");
+                var bar = Ui.Get<LProgressBar>(form, "lpb_bar");
+                Func<bool> moves = () =>
+                {
+                    var before = Ui.Row(bar);
+                    Ui.Wait(200);
+                    return !before.SequenceEqual(Ui.Row(bar));
+                };
+                Ui.Click(known);
+                Ui.Click(wave);
+                Assert.Equal("开", Ui.Get<Label>(form, "lbl_wave").Text);
+                Assert.True(moves());
+                Ui.Click(Ui.Get<LSwitchButton>(form, "lsb_uk_helical"));
+                Assert.True(moves());
+                Ui.Click(wave);
+                Assert.Equal("关", Ui.Get<Label>(form, "lbl_wave").Text);
+                Assert.False(moves());
+
+                Ui.Click(wave);
+                Ui.Click(known);
+                Ui.Click(known);
+                Assert.False(moves());
+            }
+        }
+
+        /// <summary>
+        /// Sets a bar's motion where the timer would have it.
+        /// </summary>
+        private static LProgressBar pPhase(Form1 form, string name, float phase)
+        {
+            var bar = Ui.Get<LProgressBar>(form, name);
+            typeof(LProgressBar).GetField("phase", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(bar, phase);
+            return bar;
+        }
+
+        [Fact]
+        public void CrossLeavesARoundBarAtItsEndWithoutComingInAtItsStart()
+        {
+            using (var form = pForm())
+            {
+                Ui.Click(Ui.Get<LSwitchButton>(form, "lSBtn_Known"));
+                Ui.Click(Ui.Get<LSwitchButton>(form, "lsb_uk_cross"));
+                pPhase(form, "lpb_pie", 0.9f);
+                Assert.Equal(Slider, pAt(form, "lpb_pie", 0.45f, 0.1f));
+                Assert.Equal(Track, pAt(form, "lpb_pie", 0.55f, 0.1f));
+            }
+        }
+
+        [Theory]
+        [InlineData("lsb_uk_swing", 0.1f, 0.15f, 0.4f, false)]
+        [InlineData("lsb_uk_swing", 0.75f, 0.375f, 0.625f, false)]
+        [InlineData("lsb_uk_cross", 0.1f, 0, 0.125f, false)]
+        [InlineData("lsb_uk_cross", 0.75f, 0.6875f, 0.9375f, false)]
+        [InlineData("lsb_uk_rc", 0.1f, 0, 0.2f, false)]
+        [InlineData("lsb_uk_rc", 0.75f, 0, 0.5f, false)]
+        [InlineData("lsb_uk_ac", 0.1f, 0, 0.2f, false)]
+        [InlineData("lsb_uk_ac", 0.75f, 0.5f, 1, false)]
+        [InlineData("lsb_uk_rb", 0.75f, 0, 0.5f, true)]
+        [InlineData("lsb_uk_ab", 0.75f, 0.5f, 1, true)]
+        [InlineData("lsb_uk_helical", 0.3f, 0, 1, true)]
+        public void UnknownStylesDrawTheMotionAtItsPhase(string style, float phase, float from, float to, bool gaps)
+        {
+            using (var form = pForm())
+            {
+                Ui.Click(Ui.Get<LSwitchButton>(form, "lSBtn_Known"));
+                Ui.Click(Ui.Get<LSwitchButton>(form, style));
+                var row = Ui.Row(pPhase(form, "lpb_bar", phase));
+                Func<float, float, int[]> span = (a, b) => row.Skip((int)(a * row.Length)).Take((int)((b - a) * row.Length)).ToArray();
+                var filled = span(from + 0.03f, to - 0.03f);
+                Assert.Contains(Slider, filled);
+                Assert.Equal(gaps, filled.Contains(Track));
+                Assert.DoesNotContain(Slider, span(0, from - 0.03f));
+                Assert.DoesNotContain(Slider, span(to + 0.03f, 1));
             }
         }
     }
