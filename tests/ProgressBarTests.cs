@@ -72,7 +72,8 @@ namespace Demo.Tests
                 Ui.Click(Ui.Get<LSwitchButton>(form, "lsb_k_btc"));
                 Assert.DoesNotContain(Track, pRow(form));
                 pDrag(form, "ltb_value", 0.9f);
-                Assert.Contains(Track, pRow(form).Take(pRow(form).Length / 2));
+                var row = pRow(form);
+                Assert.Contains(Track, row.Take(row.Length / 2));
             }
         }
 
