@@ -163,7 +163,7 @@ namespace Demo
             this.ltb_blocksize.L_Minimum = 0;
             this.ltb_blocksize.L_Orientation = DemoControls.Orientation.Horizontal;
             this.ltb_blocksize.L_SliderColor = System.Drawing.Color.MediumBlue;
-            this.ltb_blocksize.L_Value = 3;
+            this.ltb_blocksize.L_Value = 5;
             this.ltb_blocksize.Location = new System.Drawing.Point(132, 90);
             this.ltb_blocksize.Name = "ltb_blocksize";
             this.ltb_blocksize.Size = new System.Drawing.Size(174, 10);
