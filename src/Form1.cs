@@ -293,9 +293,9 @@ namespace Demo
         {
             // On shows SideText on every bar, and off hides the text. The label next to the switch
             // changes to match.
-            var a = (bool)e.Value;
-            lbl_Text.Text = a ? "显示" : "不显示";
-            if (a)
+            var isOpen = (bool)e.Value;
+            lbl_Text.Text = isOpen ? "显示" : "不显示";
+            if (isOpen)
             {
                 lpb_bar.L_ProgressText = ProgressText.SideText;
                 lpb_arc.L_ProgressText = ProgressText.SideText;
@@ -442,9 +442,9 @@ namespace Demo
         /// </summary>
         private void lsb_wave_LSwitched(object sender, LEventArgs e)
         {
-            var a = (bool)e.Value;
-            lbl_wave.Text = a ? "开" : "关";
-            if (a)
+            var isOpen = (bool)e.Value;
+            lbl_wave.Text = isOpen ? "开" : "关";
+            if (isOpen)
             {
                 lpb_bar.L_StartWave();
                 lpb_arc.L_StartWave();
